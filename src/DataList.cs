@@ -1,0 +1,8 @@
+namespace Obsalin;
+
+public class DataList
+{
+    public string Name { get; set; }
+    public string Url { get; set; }
+    public string Location { get; set; }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Linq;
+
+using AngleSharp.Html.Parser;
+
+using Microsoft.Web.WebView2.Core;
+using Microsoft.Web.WebView2.DevToolsProtocolExtension;
+
+using Newtonsoft.Json.Linq;
+
+using Obsalin.DaftIe.Properties;
+
+using Sunny.UI;
+
+namespace Obsalin;
+
+public partial class FrmDaftIe : FrmWithCallBack
+{
+    private      async void MulaiCrawling()
+    {
+        var stop = 0;
+        try
+        {
+            stop = 1;
+            if (string.IsNullOrEmpty(SaveToList.Text))
+            {
+                ShowWarningDialog(Sunny.UI.BaseConfig<TranslationStrings>.Current.SelectListBeforeStart, false);
+                return;
+            }
+
+            stop = 2;
+            BtnProses.Enabled = false;
+
+            stop = 3;
+            Session.Category = Category.Text;
+            Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+            Session.IsDebug = IsDebug.Checked;
+            Session.IsLoadImage = IsLoadImages.Checked;
+
+            stop = 4;
+            Session.LastProcess = "";
+            AddLog(Sunny.UI.BaseConfig<TranslationStrings>.Current.Starting, "", true);
+            
+
+            ((dynamic)FrmMenu).UpdateLabelText(Account, global::Module1.SERT("⒳", 533996675));
+
+            Log.ClearData();
+            Result.ClearData();
+            Session.Targets.Clear();
+
+            if (LimitResults.Text == global::Module1.SERT("캻", 1209716363))
+            {
+                LimitResults.Text = global::Module1.SERT("蝛蝚", 1902937962);
+            }
+
+            Session.SearchKeyword = "";
+            Session.Category = Category.Text;
+            Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
+
+            Session.ListIds = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked)
+                .Select(n => n.Name).ToList();
+            Session.ListIdsStr = TreeviewHelper.Descendants(SaveToList.Nodes).Where(n => n.Checked)
+                .Select(n => n.Text).ToList();
+            Session.IsDebug = IsDebug.Checked;
+
+            Category.Enabled = false;
+            LimitResults.Enabled = false;
+            SaveToList.Enabled = false;
+            BtnAddList.Enabled = false;
+            BtnRefreshList.Enabled = false;
+            BtnOtherOptions.Enabled = false;
+            BtnActions.Enabled = false;
+            Progres.Visible = false;
+            BtnExportToExcel.Visible = Result.Datas.Count > 0;
+
+            Session.Page = 1;
+            Session.ScrollKe = 1;
+            Session.IsProcessing = true;
+            Session.IsStopScroll = false;
+            BtnProses.Text =  Sunny.UI.BaseConfig<TranslationStrings>.Current.Stop;
+
+            Session.JmlInsert = 0;
+            Session.JmlUpdate = 0;
+            Session.JmlIgnored = 0;
+            stop = 5;
+
+            timerSaveSetting.Enabled = true;
+            timerSaveToDb.Enabled = true;
+
+            Session.LastUpdate = DateTime.Now;
+            SaveSession(false);
+
+            stop = 6;
+            await Browser.InitDriver("");
+        }
+        catch (Exception e)
+        {
+            AddLog(string.Format(global::Module1.SERT("ᔾᔙᔌᔟᔙᔾᔎᔟᔌᔝᔈᕍᔞᔙᔈᔝᕍᔖᕝᔐᕍᕗᕍᔖᕜᔐ", 2073105773), stop, e.Message),
+                global::Module1.SERT("瓜瓫瓫瓶瓫", 910455961), true);
+        }
+    }
+}
