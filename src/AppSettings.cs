@@ -14,6 +14,7 @@ namespace Obsalin
         public int IntervalDetailMin { get; set; }
         public int IntervalDetailMax { get; set; }
         public string FilterUrls { get; set; }
+        public string DebugFile { get; set; }
         public AppSettings()
         {
             PhoneFormat = global::Module1.SERT("⪹⪂⪕⪜⪑⪞⪔⫐⫘⫛⫃⫅⫃⫙", 1544891120);
@@ -28,6 +29,7 @@ namespace Obsalin
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
             FilterUrls = ("");
+            DebugFile = "debug.log";
         }
     }
 }

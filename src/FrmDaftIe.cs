@@ -16,6 +16,35 @@ namespace Obsalin;
 
 public partial class FrmDaftIe : FrmWithCallBack
 {
+    public FrmDaftIe(AppSession session, System.Windows.Forms.Form menu, string account)
+    {
+        InitializeComponent();
+        Session = session;
+        FrmMenu = menu;
+        Account = account;
+    }
+
+    private void BtnProses_Click(object sender, EventArgs e)
+    {
+        MulaiCrawling();
+    }
+
+    private void BtnAddList_Click(object sender, EventArgs e)
+    {
+        var name = Microsoft.VisualBasic.Interaction.InputBox("List name", BtnAddList.Text);
+        if (name != "") SaveToList.Nodes.Add(Guid.NewGuid().ToString(), name);
+    }
+
+    private void BtnOtherOptions_Click(object sender, EventArgs e)
+    {
+        using (var frm = new FrmBizooRoSetting(Session)) frm.ShowDialog(this);
+    }
+
+    private void timerSaveSetting_Tick(object sender, EventArgs e)
+    {
+        SaveSession(false);
+    }
+
     private      async void MulaiCrawling()
     {
         var stop = 0;

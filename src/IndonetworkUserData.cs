@@ -10,7 +10,7 @@ namespace Obsalin
 
         public int id { get; set; }
 
-        public IndonetworkUserImages[] images { get; set; }
+        public OlxUserImages[] images { get; set; }
 
         public bool is_banned { get; set; }
 
@@ -28,7 +28,7 @@ namespace Obsalin
 
         public string phone { get; set; }
 
-        public IndonetworkShowroomAddress showroom_address { get; set; }
+        public OlxShowroomAddress showroom_address { get; set; }
 
         public string verification_status { get; set; }
     }
