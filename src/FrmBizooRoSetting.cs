@@ -170,7 +170,7 @@ namespace Obsalin
             this.LblOptions.Text = ct.Options;
             this.IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
             this.LblInterval.Text = ct.Interval;
-            this.LblIntervalList.Text = ct.GetDetail;
+            this.LblIntervalList.Text = ct.GetList;
             this.LblIntervalNextPage.Text = ct.NextPage;
             this.LblIntervalDetail.Text = ct.GetDetail;
             this.LblSecond1.Text = ct.Seconds;
@@ -185,7 +185,7 @@ namespace Obsalin
             var text = "";
             try
             {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("⤎", "");
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("⤎⤎", "⤎");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if(!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {

@@ -126,6 +126,16 @@ public partial class FrmDaftIe : FrmWithCallBack
         {
             AddLog(string.Format(global::Module1.SERT("ᔾᔙᔌᔟᔙᔾᔎᔟᔌᔝᔈᕍᔞᔙᔈᔝᕍᔖᕝᔐᕍᕗᕍᔖᕜᔐ", 2073105773), stop, e.Message),
                 global::Module1.SERT("瓜瓫瓫瓶瓫", 910455961), true);
+            Session.IsProcessing = false;
+            BtnProses.Text = Sunny.UI.BaseConfig<TranslationStrings>.Current.Start;
+            BtnProses.Enabled = true;
+            Category.Enabled = true;
+            LimitResults.Enabled = true;
+            SaveToList.Enabled = true;
+            BtnAddList.Enabled = true;
+            BtnRefreshList.Enabled = true;
+            BtnOtherOptions.Enabled = true;
+            BtnActions.Enabled = true;
         }
     }
 }

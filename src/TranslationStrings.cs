@@ -11,6 +11,7 @@ public class TranslationStrings
     public string Password { get; set; } = "Password";
     public string IsSaveOnlyHasPhone { get; set; } = "Save only leads with a phone number";
     public string Interval { get; set; } = "Interval";
+    public string GetList { get; set; } = "Get list";
     public string GetDetail { get; set; } = "Get detail";
     public string NextPage { get; set; } = "Next page";
     public string Seconds { get; set; } = "seconds";
@@ -19,5 +20,6 @@ public class TranslationStrings
     public string PhoneInitial { get; set; } = "phone initials to keep";
     public string SelectListBeforeStart { get; set; } = "Select a list before you start.";
     public string Starting { get; set; } = "Starting";
+    public string Start { get; set; } = "Start";
     public string Stop { get; set; } = "Stop";
 }

@@ -104,6 +104,7 @@ public class FormTests : IDisposable
         var entry = Find<ListGrid<Log>>(form, "Log").Datas.Single();
         Assert.Contains(entry.Message, File.ReadAllText(form.Session.Cfg.DebugFile));
         Assert.False(form.Browser.IsStarted);
+        Assert.True(Find<Button>(form, "BtnProses").Enabled);
     }
 
     [Fact]
@@ -121,8 +122,8 @@ public class FormTests : IDisposable
             Find<TextBox>(dialog, "IntervalDetailMin").Text = "7";
             Find<TextBox>(dialog, "FilterUrls").Text = "a.example，b.example，";
             Find<ComboBox>(dialog, "PhoneFormat").SelectedIndex = 0;
-            Find<TextBox>(dialog, "FilterPhoneInitial").Text = "87";
-            Assert.StartsWith("+35387?→", Find<Label>(dialog, "FilterPhoneInitialInfo").Text);
+            Find<TextBox>(dialog, "FilterPhoneInitial").Text = "87⤎86";
+            Assert.StartsWith("+35387?|+35386?→", Find<Label>(dialog, "FilterPhoneInitialInfo").Text);
         });
 
         var cfg = form.Session.Cfg;
@@ -132,6 +133,7 @@ public class FormTests : IDisposable
         Assert.Equal(10, cfg.IntervalNextPageMax);
         Assert.Equal(7, cfg.IntervalDetailMin);
         Assert.Equal("a.example，b.example", cfg.FilterUrls);
+        Assert.Equal("87⤎86", cfg.FilterPhoneInitial);
 
         RunOptions(form, dialog =>
         {
