@@ -59,7 +59,7 @@ partial class FrmBizooRoSetting
         this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
         this.BtnReset.Click += new System.EventHandler(this.BtnReset_Click);
         this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
-        this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+        this.Load += new System.EventHandler(this.FrmBizooRoSetting_Load);
 
         this.Controls.Add(this.Tab1);
         this.ClientSize = new Size(460, 440);
