@@ -47,26 +47,26 @@ public partial class FrmDaftIe : FrmWithCallBack
 
     private      async void MulaiCrawling()
     {
-        var stop = 0;
+        var step = 0;
         try
         {
-            stop = 1;
+            step = 1;
             if (string.IsNullOrEmpty(SaveToList.Text))
             {
                 ShowWarningDialog(Sunny.UI.BaseConfig<TranslationStrings>.Current.SelectListBeforeStart, false);
                 return;
             }
 
-            stop = 2;
+            step = 2;
             BtnProses.Enabled = false;
 
-            stop = 3;
+            step = 3;
             Session.Category = Category.Text;
             Session.TargetLimit = Convert.ToInt32(LimitResults.Text);
             Session.IsDebug = IsDebug.Checked;
             Session.IsLoadImage = IsLoadImages.Checked;
 
-            stop = 4;
+            step = 4;
             Session.LastProcess = "";
             AddLog(Sunny.UI.BaseConfig<TranslationStrings>.Current.Starting, "", true);
             
@@ -111,7 +111,7 @@ public partial class FrmDaftIe : FrmWithCallBack
             Session.JmlInsert = 0;
             Session.JmlUpdate = 0;
             Session.JmlIgnored = 0;
-            stop = 5;
+            step = 5;
 
             timerSaveSetting.Enabled = true;
             timerSaveToDb.Enabled = true;
@@ -119,12 +119,12 @@ public partial class FrmDaftIe : FrmWithCallBack
             Session.LastUpdate = DateTime.Now;
             SaveSession(false);
 
-            stop = 6;
+            step = 6;
             await Browser.InitDriver("");
         }
         catch (Exception e)
         {
-            AddLog(string.Format(global::Module1.SERT("ᔾᔙᔌᔟᔙᔾᔎᔟᔌᔝᔈᕍᔞᔙᔈᔝᕍᔖᕝᔐᕍᕗᕍᔖᕜᔐ", 2073105773), stop, e.Message),
+            AddLog(string.Format(global::Module1.SERT("ᔾᔙᔌᔟᔙᔾᔎᔟᔌᔝᔈᕍᔞᔙᔈᔝᕍᔖᕝᔐᕍᕗᕍᔖᕜᔐ", 2073105773), step, e.Message),
                 global::Module1.SERT("瓜瓫瓫瓶瓫", 910455961), true);
             Session.IsProcessing = false;
             BtnProses.Text = Sunny.UI.BaseConfig<TranslationStrings>.Current.Start;
