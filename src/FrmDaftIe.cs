@@ -16,7 +16,7 @@ namespace Obsalin;
 
 public partial class FrmDaftIe : FrmWithCallBack
 {
-    public FrmDaftIe(AppSession session, System.Windows.Forms.Form menu, string account)
+    public FrmDaftIe(AppSession session, FrmMenu menu, string account)
     {
         InitializeComponent();
         Session = session;
@@ -71,7 +71,7 @@ public partial class FrmDaftIe : FrmWithCallBack
             AddLog(Sunny.UI.BaseConfig<TranslationStrings>.Current.Starting, "", true);
             
 
-            ((dynamic)FrmMenu).UpdateLabelText(Account, global::Module1.SERT("⒳", 533996675));
+            FrmMenu.UpdateLabelText(Account, global::Module1.SERT("⒳", 533996675));
 
             Log.ClearData();
             Result.ClearData();

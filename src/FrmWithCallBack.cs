@@ -9,7 +9,7 @@ namespace Obsalin;
 public class FrmWithCallBack : Sunny.UI.UIForm
 {
     public AppSession Session { get; set; }
-    public Form FrmMenu { get; set; }
+    public FrmMenu FrmMenu { get; set; }
     public string Account { get; set; }
     public BrowserDriver Browser { get; } = new BrowserDriver();
     protected ListGrid<Log> Log;
