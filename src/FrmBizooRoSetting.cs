@@ -75,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var cfg = new AppSettings();
-            this.SetCfg(cfg);
+            this.SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -123,8 +122,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                var msg = string.Format("btnOK_Click出错(step:{0})，exception: {1}", step, ex.Message);
-                App.Debug(msg, Session.Cfg.DebugFile);
+                App.Debug(string.Format("btnOK_Click出错(step:{0})，exception: {1}", step, ex.Message), Session.Cfg.DebugFile);
             }
         }
 
@@ -204,8 +202,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                var msg = "手机格式化设置检查错误,exception:" + ex.Message;
-                App.Debug(msg, Session.Cfg.DebugFile);
+                App.Debug("手机格式化设置检查错误,exception:" + ex.Message, Session.Cfg.DebugFile);
             }
             this.FilterPhoneInitialInfo.Text = text + "→" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
         }
