@@ -18,7 +18,7 @@ namespace Obsalin
         public AppSettings()
         {
             PhoneFormat = global::Module1.SERT("⪹⪂⪕⪜⪑⪞⪔⫐⫘⫛⫃⫅⫃⫙", 1544891120);
-            FilterPhoneInitial = ("");
+            FilterPhoneInitial = "";
             Username = "";
             Password = "";
             IsSaveOnlyHasPhone = true;
@@ -28,7 +28,7 @@ namespace Obsalin
             IntervalNextPageMax = 5;
             IntervalDetailMin = 1;
             IntervalDetailMax = 5;
-            FilterUrls = ("");
+            FilterUrls = "";
             DebugFile = "debug.log";
         }
     }

@@ -45,7 +45,7 @@ public partial class FrmDaftIe : FrmWithCallBack
         SaveSession(false);
     }
 
-    private      async void MulaiCrawling()
+    private async void MulaiCrawling()
     {
         var step = 0;
         try
@@ -106,7 +106,7 @@ public partial class FrmDaftIe : FrmWithCallBack
             Session.ScrollKe = 1;
             Session.IsProcessing = true;
             Session.IsStopScroll = false;
-            BtnProses.Text =  Sunny.UI.BaseConfig<TranslationStrings>.Current.Stop;
+            BtnProses.Text = Sunny.UI.BaseConfig<TranslationStrings>.Current.Stop;
 
             Session.JmlInsert = 0;
             Session.JmlUpdate = 0;
